@@ -15,9 +15,8 @@ namespace LocalizationCHS
                     return "起始于";
                 case ASPxGridViewStringId.Filter_Equals:
                     return "等于";
-                // Every other id gets an empty string, because the base localizer is never called.
                 default:
-                    return "";
+                    return base.GetLocalizedString(id);
             }
 		}
 	}
